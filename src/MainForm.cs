@@ -543,11 +543,11 @@ namespace EasyRename
 			// folders[0] is the root text "Computer" and folders[1] the drive text. Example:
 			// "Computer|C:\|Users|Docs" with loc 3 gives "C:", then "C:\Users\Docs". This equals
 			// the node Name taken from DirectoryInfo.FullName.
-			string result = folders[1].TrimEnd('\\');
+			string result = folders[1].TrimEnd('\\', Path.DirectorySeparatorChar);
 
 			for (int i = 2; i <= loc && i < folders.Length; i++)
 			{
-				result = string.Format("{0}\\{1}", result, folders[i]);
+				result = string.Format("{0}{1}{2}", result, Path.DirectorySeparatorChar, folders[i]);
 			}
 
 			return result;
@@ -1430,7 +1430,7 @@ namespace EasyRename
 
 				// The temporary copy lives in the folder of the selected tree node, so that folder
 				// must be writable. An existing Temp.esy there is overwritten and later deleted.
-				string tempFilename = this.treeView.SelectedNode.Name + "\\Temp.esy";
+				string tempFilename = Path.Combine(this.treeView.SelectedNode.Name, "Temp.esy");
 
 				// Flag für Fehler beim Rotieren
 				try

@@ -11,6 +11,9 @@ namespace EasyRename
 {
     public class Tools
     {
+        // Pfade werden am Trennzeichen des Systems geschnitten (Windows '\', Mono '/')
+        private static readonly char[] separators = { System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar };
+
         public static string GetUserDataPath()
         {
             string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
@@ -176,13 +179,13 @@ namespace EasyRename
 
         public static String FileName(String pathFileName)
         {
-            int posSlash = pathFileName.LastIndexOf('\\') + 1;
+            int posSlash = pathFileName.LastIndexOfAny(separators) + 1;
             return pathFileName.Substring(posSlash);
         }
 
         public static String FileNameFirst(String pathFileName)
         {
-            int posSlash = pathFileName.LastIndexOf('\\') + 1;
+            int posSlash = pathFileName.LastIndexOfAny(separators) + 1;
             int posDot = pathFileName.LastIndexOf('.');
 
             return pathFileName.Substring(posSlash, posDot - posSlash);
@@ -196,15 +199,15 @@ namespace EasyRename
 
         public static String Path(String pathFilename)
         {
-            int posSlash = pathFilename.LastIndexOf('\\') + 1;
+            int posSlash = pathFilename.LastIndexOfAny(separators) + 1;
             return pathFilename.Remove(posSlash);
         }
 
         public static String Folder(String pathFilename)
         {
-            int posSlash = pathFilename.LastIndexOf('\\') + 1;
+            int posSlash = pathFilename.LastIndexOfAny(separators) + 1;
             pathFilename = pathFilename.Remove(posSlash - 1);
-            posSlash = pathFilename.LastIndexOf('\\') + 1;
+            posSlash = pathFilename.LastIndexOfAny(separators) + 1;
             return pathFilename.Substring(posSlash);
         }
 

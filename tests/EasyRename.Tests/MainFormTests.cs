@@ -1,0 +1,236 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace EasyRename.Tests
+{
+    public class MainFormTests
+    {
+        public MainFormTests()
+        {
+            TestEnvironment.Init();
+        }
+
+        private static string FolderWithFiles()
+        {
+            string folder = TestEnvironment.NewFolder();
+            File.WriteAllText(Path.Combine(folder, "b.txt"), new string('x', 3000));
+            File.WriteAllText(Path.Combine(folder, "A.txt"), "x");
+            File.WriteAllText(Path.Combine(folder, "c.log"), new string('x', 9000));
+            File.SetLastWriteTime(Path.Combine(folder, "c.log"), new DateTime(2001, 1, 1));
+            return folder;
+        }
+
+        private static string[] Names(MainForm form)
+        {
+            return TestEnvironment.Get<ListView>(form, "listView").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
+        [Fact]
+        public void StartSelectsTheFolderOfTheLastRunAndListsItsFiles()
+        {
+            string folder = FolderWithFiles();
+            MainForm first = TestEnvironment.StartMainForm(folder);
+            Assert.Equal(folder, TestEnvironment.Get<TreeView>(first, "treeView").SelectedNode.Name);
+            TestEnvironment.Close(first);
+
+            // the settings saved at closing bring the folder back
+            MainForm form = new MainForm();
+            try
+            {
+                Assert.Equal(folder, TestEnvironment.Get<TreeView>(form, "treeView").SelectedNode.Name);
+                Assert.Equal(new[] { "A.txt", "b.txt", "c.log" }, Names(form).OrderBy(n => n));
+                ListViewItem item = TestEnvironment.Get<ListView>(form, "listView").Items[Path.Combine(folder, "b.txt")];
+                Assert.Equal("3 KB", item.SubItems[1].Text);
+                Assert.Equal(3000L, item.SubItems[1].Tag);
+                Assert.Equal("TXT-Datei", item.SubItems[2].Text);
+                Assert.Contains("Größe: 3 KB", item.ToolTipText);
+                Assert.Equal(folder, TestEnvironment.Get<ToolStripStatusLabel>(form, "statusPath").Text);
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void ColumnClickSortsAscendingThenDescendingAndKeepsTheSortForTheNextStart()
+        {
+            MainForm form = TestEnvironment.StartMainForm(FolderWithFiles());
+            try
+            {
+                ListView listView = TestEnvironment.Get<ListView>(form, "listView");
+                TestEnvironment.Call(form, "ListView_OnColumnClick", listView, new ColumnClickEventArgs(1));
+                Assert.Equal(new[] { "A.txt", "b.txt", "c.log" }, Names(form));
+                TestEnvironment.Call(form, "ListView_OnColumnClick", listView, new ColumnClickEventArgs(1));
+                Assert.Equal(new[] { "c.log", "b.txt", "A.txt" }, Names(form));
+                Assert.Equal("Absteigend nach Größe sortiert", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusMessage").Text);
+                Assert.Equal(1, Properties.Settings.Default.SortColumn);
+                Assert.Equal(SortOrder.Descending, Properties.Settings.Default.SortOrder);
+                TestEnvironment.Call(form, "contextCreated_OnClick", null, EventArgs.Empty);
+                Assert.Equal("c.log", Names(form)[0]);
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void MarkingAndFilterShowOnlyTheCheckedFilesAndBringTheOthersBack()
+        {
+            MainForm form = TestEnvironment.StartMainForm(FolderWithFiles());
+            try
+            {
+                ListView listView = TestEnvironment.Get<ListView>(form, "listView");
+                TestEnvironment.Call(form, "Context_OnMarkAllClick", null, EventArgs.Empty);
+                Assert.Equal("3", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusCheckedCount").Text);
+                TestEnvironment.Call(form, "ListView_OnKeyDown", listView, new KeyEventArgs(Keys.Escape));
+                Assert.Equal("0", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusCheckedCount").Text);
+
+                listView.Items[0].Checked = true;
+                TestEnvironment.Call(form, "Filter_OnClick", null, EventArgs.Empty);
+                Assert.Single(listView.Items);
+                Assert.True(listView.Items[0].Checked);
+                TestEnvironment.Call(form, "Filter_OnClick", null, EventArgs.Empty);
+                Assert.Equal(3, listView.Items.Count);
+                Assert.Equal("Filter ausgeschaltet", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusMessage").Text);
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void EditingALabelRenamesTheFile()
+        {
+            string folder = FolderWithFiles();
+            MainForm form = TestEnvironment.StartMainForm(folder);
+            try
+            {
+                ListView listView = TestEnvironment.Get<ListView>(form, "listView");
+                ListViewItem item = listView.Items[Path.Combine(folder, "b.txt")];
+                TestEnvironment.Call(form, "ListView_AfterLabelEdit", listView, new LabelEditEventArgs(item.Index, "neu.txt"));
+                Assert.True(File.Exists(Path.Combine(folder, "neu.txt")));
+                Assert.False(File.Exists(Path.Combine(folder, "b.txt")));
+                Assert.Equal(Path.Combine(folder, "neu.txt"), item.Name);
+
+                // a name the file system refuses leaves file and item as they were
+                TestEnvironment.Call(form, "ListView_AfterLabelEdit", listView, new LabelEditEventArgs(item.Index, "A.txt"));
+                Assert.Equal("neu.txt", item.Text);
+                Assert.True(File.Exists(Path.Combine(folder, "neu.txt")));
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Theory]
+        [InlineData(DragDropEffects.Copy, 9, true)]
+        [InlineData(DragDropEffects.Move, 5, false)]
+        public void DroppingCheckedFilesOnAFolderCopiesOrMovesThem(DragDropEffects effect, int keyState, bool sourceStays)
+        {
+            string folder = FolderWithFiles();
+            string target = Path.Combine(folder, "Ziel");
+            Directory.CreateDirectory(target);
+            File.WriteAllText(Path.Combine(target, "c.log"), "alt");
+            MainForm form = TestEnvironment.StartMainForm(folder);
+            try
+            {
+                ListView listView = TestEnvironment.Get<ListView>(form, "listView");
+                TreeView treeView = TestEnvironment.Get<TreeView>(form, "treeView");
+                listView.Items[Path.Combine(folder, "A.txt")].Checked = true;
+                listView.Items[Path.Combine(folder, "c.log")].Checked = true;
+                TreeNode node = treeView.SelectedNode.Nodes.Find(target, false)[0];
+                Point point = treeView.PointToScreen(new Point(node.Bounds.X + 2, node.Bounds.Y + 2));
+
+                DragEventArgs enter = new DragEventArgs(null, keyState, point.X, point.Y, DragDropEffects.All, DragDropEffects.None);
+                TestEnvironment.Call(form, "treeView_OnDragEnter", treeView, enter);
+                Assert.Equal(effect, enter.Effect);
+                // the file that is there already is kept: the question is answered No
+                List<string> asked = TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "treeView_OnDragDrop", treeView, enter), DialogResult.No);
+
+                Assert.Single(asked);
+                Assert.True(File.Exists(Path.Combine(target, "A.txt")));
+                Assert.Equal(sourceStays, File.Exists(Path.Combine(folder, "A.txt")));
+                Assert.Equal("alt", File.ReadAllText(Path.Combine(target, "c.log")));
+                Assert.True(File.Exists(Path.Combine(folder, "c.log")));
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void FilesMadeOrDeletedOutsideAppearAndDisappear()
+        {
+            string folder = FolderWithFiles();
+            MainForm form = TestEnvironment.StartMainForm(folder);
+            try
+            {
+                string file = Path.Combine(folder, "d.txt");
+                File.WriteAllText(file, "d");
+                TestEnvironment.Call(form, "fileSystemWatcher_Created", null, new FileSystemEventArgs(WatcherChangeTypes.Created, folder, "d.txt"));
+                Assert.Contains("d.txt", Names(form));
+                File.Delete(file);
+                TestEnvironment.Call(form, "fileSystemWatcher_Deleted", null, new FileSystemEventArgs(WatcherChangeTypes.Deleted, folder, "d.txt"));
+                Assert.DoesNotContain("d.txt", Names(form));
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void TheLicenceDialogRefusesAWrongKey()
+        {
+            using (LicenseForm form = new LicenseForm())
+            {
+                TestEnvironment.Get<TextBox>(form, "txtFirstName").Text = "Erika";
+                TestEnvironment.Get<TextBox>(form, "txtName").Text = "Muster";
+                TestEnvironment.Get<TextBox>(form, "txtLicenseKey").Text = "falsch";
+                List<string> shown = TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "menuDoLicense_OnClick", null, EventArgs.Empty));
+                Assert.Equal(new[] { "Lizenz: Der Lizenz Schlüssel ist ungültig." }, shown);
+                Assert.False(License.Instance.IsLicensed);
+                Assert.True(License.Instance.IsTrial);
+            }
+        }
+
+        [Fact]
+        public void TheSorterComparesTagsByTheirTypeAndOrder()
+        {
+            ListViewColumnSorter sorter = new ListViewColumnSorter { SortColumn = 1, Order = SortOrder.Ascending };
+            Func<object, ListViewItem> item = tag =>
+            {
+                ListViewItem i = new ListViewItem("x");
+                i.SubItems.Add(new ListViewItem.ListViewSubItem(i, "") { Tag = tag });
+                return i;
+            };
+            Assert.Equal(0, sorter.Compare(item("abc"), item("ABC")));
+            Assert.True(sorter.Compare(item("a"), item("B")) < 0);
+            Assert.True(sorter.Compare(item(9L), item(10L)) < 0);
+            Assert.True(sorter.Compare(item(new DateTime(2020, 1, 2)), item(new DateTime(2020, 1, 1))) > 0);
+            sorter.Order = SortOrder.Descending;
+            Assert.True(sorter.Compare(item(9L), item(10L)) > 0);
+            sorter.Order = SortOrder.None;
+            Assert.Equal(0, sorter.Compare(item(9L), item(10L)));
+        }
+
+        [Fact]
+        public void ThePathHelpersCutAtTheSystemSeparator()
+        {
+            Assert.Equal("bild.2.jpg", Tools.FileName("/home/anna/bild.2.jpg"));
+            Assert.Equal("bild.2", Tools.FileNameFirst("/home/anna/bild.2.jpg"));
+            Assert.Equal("/home/anna/", Tools.Path("/home/anna/bild.2.jpg"));
+            Assert.Equal("anna", Tools.Folder("/home/anna/bild.2.jpg"));
+        }
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// Forms, Notifier, Thumbnails and the settings are single instances: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace EasyRename.Tests
+{
+    /// <summary>
+    /// Points HOME and XDG_CONFIG_HOME at a temporary folder before the program reads them, makes
+    /// test folders, reaches the forms' private handlers and answers the dialogs they open.
+    /// </summary>
+    public static class TestEnvironment
+    {
+        public static readonly string Home;
+
+        static TestEnvironment()
+        {
+            Home = Path.Combine(Path.GetTempPath(), "EasyRename.Tests." + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Home);
+            Environment.SetEnvironmentVariable("HOME", Home);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, ".config"));
+        }
+
+        /// <summary>Call first in every test class (its constructor).</summary>
+        public static void Init() { }
+
+        /// <summary>A new empty folder under the temporary home.</summary>
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Home, "files", Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>Calls a (private) instance method of the object.</summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            MethodInfo info = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            try
+            {
+                return info.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
+
+        /// <summary>Reads a (private) field of the object.</summary>
+        public static T Get<T>(object target, string field)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (info != null)
+                    return (T)info.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, field);
+        }
+
+        /// <summary>
+        /// Runs the action; each modal window it opens (a message box or a dialog) gets the
+        /// answer and closes. Returns the caption and message of each closed window.
+        /// </summary>
+        public static List<string> AnswerDialogs(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var closed = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in new List<Form>(FormsOpen()))
+                {
+                    if (!form.Modal || !form.Visible)
+                        continue;
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    closed.Add(form.Text + ": " + (text != null ? text.GetValue(form) : ""));
+                    form.DialogResult = answer;
+                    form.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return closed;
+        }
+
+        private static IEnumerable<Form> FormsOpen()
+        {
+            foreach (Form form in Application.OpenForms)
+                yield return form;
+        }
+
+        /// <summary>
+        /// Starts the main window as Program does, with the given folder as the last selected one
+        /// (the tree path that MainForm saves when it closes).
+        /// </summary>
+        public static MainForm StartMainForm(string folder)
+        {
+            string[] parts = folder.Split(new[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries);
+            Properties.Settings.Default.SelectedTreePath = "Computer|" + Path.DirectorySeparatorChar + "|" + string.Join("|", parts);
+            MainForm form = new MainForm();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Closes the main window as a user does (this saves the settings).</summary>
+        public static void Close(Form form)
+        {
+            AnswerDialogs(() => form.Close());
+            form.Dispose();
+            Application.DoEvents();
+        }
+    }
+}
