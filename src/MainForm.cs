@@ -1928,7 +1928,9 @@ namespace EasyRename
 		// Neuberechnung der Spaltenbreite nach einem Resize
 		private void ColumnWidthRelation()
 		{
-			if (this.WindowState != FormWindowState.Minimized)
+			// Mono lays out the split panels only once the window is visible; until then the list
+			// has no width and the stored column widths are kept as they are.
+			if (this.WindowState != FormWindowState.Minimized && this.listView.Width > 0)
 			{
 				// The float cast avoids integer division, which would give 0 for any column
 				// narrower than the list.

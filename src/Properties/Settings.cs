@@ -17,6 +17,19 @@ namespace EasyRename.Properties
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Mono writes a setting that still holds its default as empty, so each one is set again
+        /// before saving.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         #region MainForm
         [UserScopedSetting, DefaultSettingValue("Details")]
         public View View

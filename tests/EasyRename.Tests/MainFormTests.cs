@@ -38,8 +38,11 @@ namespace EasyRename.Tests
             Assert.Equal(folder, TestEnvironment.Get<TreeView>(first, "treeView").SelectedNode.Name);
             TestEnvironment.Close(first);
 
-            // the settings saved at closing bring the folder back
-            MainForm form = new MainForm();
+            // the settings saved at closing bring the folder back, and keep those never changed
+            Properties.Settings.Default.Reload();
+            Assert.StartsWith("http://127.0.0.1", Properties.Settings.Default.EasyRenameShop);
+            MainForm form = null;
+            TestEnvironment.AnswerDialogs(() => form = new MainForm());
             try
             {
                 Assert.Equal(folder, TestEnvironment.Get<TreeView>(form, "treeView").SelectedNode.Name);
@@ -190,6 +193,64 @@ namespace EasyRename.Tests
         }
 
         [Fact]
+        public void DeleteRemovesTheCheckedFilesAfterTheQuestion()
+        {
+            string folder = FolderWithFiles();
+            MainForm form = TestEnvironment.StartMainForm(folder);
+            try
+            {
+                ListView listView = TestEnvironment.Get<ListView>(form, "listView");
+                listView.Items[Path.Combine(folder, "b.txt")].Checked = true;
+                TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "ListView_OnKeyDown", listView, new KeyEventArgs(Keys.Control | Keys.Delete)), DialogResult.Cancel);
+                Assert.True(File.Exists(Path.Combine(folder, "b.txt")));
+                TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "btnDelete_OnClick", null, EventArgs.Empty));
+                Assert.False(File.Exists(Path.Combine(folder, "b.txt")));
+                Assert.Equal(new[] { "A.txt", "c.log" }, Names(form).OrderBy(n => n));
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void TheStatusBarPathIsSwitchedOffAndStaysOff()
+        {
+            MainForm form = TestEnvironment.StartMainForm(FolderWithFiles());
+            ToolStripMenuItem menu = TestEnvironment.Get<ToolStripMenuItem>(form, "menuStatusPath");
+            menu.Checked = false;
+            TestEnvironment.Call(form, "menuStatusPath_OnClick", menu, EventArgs.Empty);
+            TestEnvironment.Close(form);
+
+            form = TestEnvironment.StartMainForm(TestEnvironment.NewFolder());
+            Assert.False(TestEnvironment.Get<ToolStripMenuItem>(form, "menuStatusPath").Checked);
+            menu = TestEnvironment.Get<ToolStripMenuItem>(form, "menuStatusPath");
+            menu.Checked = true;
+            TestEnvironment.Call(form, "menuStatusPath_OnClick", menu, EventArgs.Empty);
+            TestEnvironment.Close(form);
+        }
+
+        [Fact]
+        public void RenamingIsSwitchedOffWhenTheTrialHasRunOut()
+        {
+            // 90 days from the creation of the running program's folder, here the test host's
+            DateTime installed = Directory.GetCreationTime(Path.GetDirectoryName(Application.ExecutablePath));
+            int remaining = Math.Max(0, 90 - (DateTime.Today - installed).Days);
+            MainForm form = null;
+            List<string> shown = TestEnvironment.AnswerDialogs(() => form = new MainForm());
+            try
+            {
+                Assert.Equal(remaining, License.Instance.RemainingDays);
+                Assert.Equal(remaining > 0, TestEnvironment.Get<ToolStripButton>(form, "btnRename").Enabled);
+                Assert.Equal(remaining <= 7, shown.Any(text => text.Contains("Trail Lizenz")));
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
         public void TheLicenceDialogRefusesAWrongKey()
         {
             using (LicenseForm form = new LicenseForm())
@@ -200,7 +261,6 @@ namespace EasyRename.Tests
                 List<string> shown = TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "menuDoLicense_OnClick", null, EventArgs.Empty));
                 Assert.Equal(new[] { "Lizenz: Der Lizenz Schlüssel ist ungültig." }, shown);
                 Assert.False(License.Instance.IsLicensed);
-                Assert.True(License.Instance.IsTrial);
             }
         }
 

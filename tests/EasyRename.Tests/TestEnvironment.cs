@@ -11,7 +11,7 @@ using Xunit;
 namespace EasyRename.Tests
 {
     /// <summary>
-    /// Points HOME and XDG_CONFIG_HOME at a temporary folder before the program reads them, makes
+    /// Points HOME and the XDG folders at a temporary folder before the program reads them, makes
     /// test folders, reaches the forms' private handlers and answers the dialogs they open.
     /// </summary>
     public static class TestEnvironment
@@ -24,6 +24,8 @@ namespace EasyRename.Tests
             Directory.CreateDirectory(Home);
             Environment.SetEnvironmentVariable("HOME", Home);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, ".config"));
+            // Mono keeps the settings (user.config) there
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, ".local", "share"));
         }
 
         /// <summary>Call first in every test class (its constructor).</summary>
@@ -111,9 +113,15 @@ namespace EasyRename.Tests
         {
             string[] parts = folder.Split(new[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries);
             Properties.Settings.Default.SelectedTreePath = "Computer|" + Path.DirectorySeparatorChar + "|" + string.Join("|", parts);
-            MainForm form = new MainForm();
-            form.Show();
-            Application.DoEvents();
+            // The trial is counted from the creation of the running program's folder, here the
+            // test host's; a start near or past its end shows a warning, which is answered.
+            MainForm form = null;
+            AnswerDialogs(() =>
+            {
+                form = new MainForm();
+                form.Show();
+                Application.DoEvents();
+            });
             return form;
         }
 
