@@ -1747,8 +1747,9 @@ namespace EasyRename
 		{
 			string name = e.FullPath;
 
-			// nach dem Event die Datei in die Liste einfügen
-			if (File.Exists(name))
+			// nach dem Event die Datei in die Liste einfügen. Mono reports a rename as Deleted and
+			// Created, and the renamed file's item is already in the list then.
+			if (File.Exists(name) && !listView.Items.ContainsKey(name))
 			{
 				// New files go through CreateListViewItem, so the hidden and system rules apply
 				// just as when loading.
@@ -2224,6 +2225,9 @@ namespace EasyRename
 			fileSystemWatcher.Deleted += fileSystemWatcher_Deleted;
 
 			renamers = Renamers.Load();
+			// A combo box in the toolbar's overflow has no BindingContext of its own, and without
+			// one its DataSource fills no items.
+			cbActiveRenamer.ComboBox.BindingContext = this.BindingContext;
 			cbActiveRenamer.ComboBox.DataSource = renamers.Actions;
 			if (renamers.SelectedIndex < cbActiveRenamer.ComboBox.Items.Count)
 			{

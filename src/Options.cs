@@ -533,6 +533,9 @@ namespace EasyRename {
         /// Clears the databindings of the form to the selected Renamer
         /// </summary>
         private void ClearBindings() {
+            // Mono keeps a cleared binding listening to its control, so it would go on writing
+            // into the previous renamer. The bindings are told to write nothing back first.
+            StopBindings(this);
 
             // Every control bound in BindToRenamer must be cleared here, or the next BindToRenamer
             // throws for the duplicate binding. The date pickers and rbtVariable have no binding,
@@ -578,6 +581,16 @@ namespace EasyRename {
             this.rbtAddCounter.DataBindings.Clear();
             this.rbtAddText.DataBindings.Clear();
             this.txtAddText.DataBindings.Clear();
+        }
+
+        /// <summary>
+        /// Stops the bindings of the control and its children from writing into their source.
+        /// </summary>
+        private static void StopBindings(Control control) {
+            foreach (Binding binding in control.DataBindings)
+                binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            foreach (Control child in control.Controls)
+                StopBindings(child);
         }
 
         /// <summary>

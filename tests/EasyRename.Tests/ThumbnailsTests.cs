@@ -1,0 +1,87 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace EasyRename.Tests
+{
+    public class ThumbnailsTests : IDisposable
+    {
+        private readonly MainForm form;
+        private readonly ListView listView;
+
+        public ThumbnailsTests()
+        {
+            TestEnvironment.Init();
+            string folder = TestEnvironment.NewFolder();
+            using (Bitmap wide = new Bitmap(300, 150))
+                wide.Save(Path.Combine(folder, "wide.jpg"), ImageFormat.Jpeg);
+            using (Bitmap tall = new Bitmap(100, 400))
+                tall.Save(Path.Combine(folder, "tall.jpg"), ImageFormat.Jpeg);
+            form = TestEnvironment.StartMainForm(folder);
+            listView = TestEnvironment.Get<ListView>(form, "listView");
+            // Thumbnail view from the context menu, then the items are drawn.
+            TestEnvironment.Call(form, "Context_Miniaturansicht_OnClick", this, EventArgs.Empty);
+            Draw();
+        }
+
+        public void Dispose()
+        {
+            // The saved view is put back, so later tests start in the details view.
+            TestEnvironment.Call(form, "Context_Details_OnClick", this, EventArgs.Empty);
+            TestEnvironment.Close(form);
+        }
+
+        // Runs the message loop a moment, so the list paints its items. (DoEvents does not
+        // return while the thumbnail view repaints without end under Mono.)
+        private static void Draw()
+        {
+            var context = new ApplicationContext();
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) => context.ExitThread();
+            timer.Start();
+            Application.Run(context);
+            timer.Dispose();
+        }
+
+        private static Size Thumb(string name)
+        {
+            Assert.True(Thumbnails.Instance.ContainsKey(name), name + " has no thumbnail");
+            return Thumbnails.Instance.Thumb(name).Size;
+        }
+
+        [Fact]
+        public void WideAndTallPicturesKeepTheirProportionsWithin96()
+        {
+            Assert.Equal(new Size(96, 48), Thumb("wide.jpg"));
+            Assert.Equal(new Size(24, 96), Thumb("tall.jpg"));
+        }
+
+        [Fact]
+        public void TurningRightThenLeftGivesTheFirstSizeBack()
+        {
+            foreach (ListViewItem item in listView.Items)
+                item.Checked = true;
+            TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "Context_TurnRight_OnClick", this, EventArgs.Empty));
+            Assert.Equal(new Size(48, 96), Thumb("wide.jpg"));
+            Assert.Equal(new Size(96, 24), Thumb("tall.jpg"));
+            TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "Context_TurnLeft_OnClick", this, EventArgs.Empty));
+            Assert.Equal(new Size(96, 48), Thumb("wide.jpg"));
+            Assert.Equal(new Size(24, 96), Thumb("tall.jpg"));
+        }
+
+        [Fact]
+        public void AfterALabelEditTheThumbnailIsFoundUnderTheNewName()
+        {
+            int index = 0;
+            while (listView.Items[index].Text != "wide.jpg")
+                index++;
+            listView.LabelEdit = true;
+            TestEnvironment.Call(form, "ListView_AfterLabelEdit", listView, new LabelEditEventArgs(index, "breit.jpg"));
+            Assert.True(File.Exists(Path.Combine(Thumbnails.Instance.Path, "breit.jpg")));
+            Assert.Equal(new Size(96, 48), Thumb("breit.jpg"));
+        }
+    }
+}
