@@ -1013,6 +1013,7 @@ namespace EasyRename
 			}
 
             Pen pen;
+			Color foreColor;
 			// Selected items get a 2 px frame, dark blue with white text when focused and blue
 			// otherwise. Unselected items get a 1 px frame, orange for hidden files.
 			if ((e.State & ListViewItemStates.Selected) != 0)
@@ -1020,12 +1021,12 @@ namespace EasyRename
 				// Hintergrund hervorheben farblich
 				if ((e.State & ListViewItemStates.Focused) != 0)
 				{
-					e.Item.ForeColor = Color.White;
+					foreColor = Color.White;
 					pen = new Pen(Color.DarkBlue, (float)2.0);
                 }
 				else
 				{
-					e.Item.ForeColor = Color.Black;
+					foreColor = Color.Black;
 					pen = new Pen(Color.Blue, (float)2.0);
                 }
 				// The 98 px square encloses the 96 px image, which sits 1 px inside it.
@@ -1033,7 +1034,7 @@ namespace EasyRename
 			}
 			else
 			{
-				e.Item.ForeColor = Color.Black;
+				foreColor = Color.Black;
 				if (e.Item.SubItems[4].Tag == null)
 				{
 					pen = new Pen(Color.CornflowerBlue);
@@ -1044,6 +1045,12 @@ namespace EasyRename
 					pen = new Pen(Color.Orange);
                 }
 				e.Graphics.DrawRectangle(pen, e.Bounds.Location.X + 62, e.Bounds.Location.Y + offset - 1, imageSize + 1, imageSize + 1);
+			}
+
+			// Mono draws an item again whenever its ForeColor is set, so it is set only on a change.
+			if (e.Item.ForeColor != foreColor)
+			{
+				e.Item.ForeColor = foreColor;
 			}
 
 			// Und das Bild kommt zuletzt darüber
@@ -1264,6 +1271,11 @@ namespace EasyRename
 		// Focusierte Datei umbenennen
 		private void ListView_AfterLabelEdit(object sender, LabelEditEventArgs e)
 		{
+			// Mono's edit box in the thumbnail view keeps the Enter that ends the edit as a line
+			// break. The name is taken without it, and Mono must not set the label afterwards.
+			string label = e.Label == null ? null : e.Label.TrimEnd('\r', '\n');
+			e.CancelEdit = label != e.Label;
+
 			// Die Datei unbenennen
 			ListViewItem item = listView.Items[e.Item];
 			if (item != null)
@@ -1271,7 +1283,7 @@ namespace EasyRename
 				try
 				{
 					FileInfo fi = new FileInfo(item.Name);
-                    string fullNewPath = string.Format("{0}{1}", Tools.Path(item.Name), e.Label);
+                    string fullNewPath = string.Format("{0}{1}", Tools.Path(item.Name), label);
 					// The file is moved before the item changes, so on failure the item keeps its
 					// old name and path.
 					fi.MoveTo(fullNewPath);
@@ -1281,9 +1293,9 @@ namespace EasyRename
 					ListViewItem.ListViewSubItem subItem = item.SubItems[0];
 					// Text, the item Tag and the Tag of sub item 0 stay equal, because sorting
 					// reads the tag.
-					subItem.Tag = item.Tag = item.Text = e.Label;
+					subItem.Tag = item.Tag = item.Text = label;
 					// This receives the new full path, since item.Name was already updated.
-					thumbs.RenameThumbnail(item.Name, e.Label);
+					thumbs.RenameThumbnail(item.Name, label);
                     statusMessage.Text = "Eine Datei umbenannt";
 				}
 				catch (Exception exception)

@@ -79,8 +79,12 @@ namespace EasyRename.Tests
             while (listView.Items[index].Text != "wide.jpg")
                 index++;
             listView.LabelEdit = true;
-            TestEnvironment.Call(form, "ListView_AfterLabelEdit", listView, new LabelEditEventArgs(index, "breit.jpg"));
+            // Mono's edit box in this view ends the label with the Enter that closed it
+            var edit = new LabelEditEventArgs(index, "breit.jpg\n");
+            TestEnvironment.Call(form, "ListView_AfterLabelEdit", listView, edit);
             Assert.True(File.Exists(Path.Combine(Thumbnails.Instance.Path, "breit.jpg")));
+            Assert.Equal("breit.jpg", listView.Items[index].Text);
+            Assert.True(edit.CancelEdit);
             Assert.Equal(new Size(96, 48), Thumb("breit.jpg"));
         }
     }
