@@ -34,8 +34,7 @@ namespace EasyRename.Tests
             TestEnvironment.Close(form);
         }
 
-        // Runs the message loop a moment, so the list paints its items. (DoEvents does not
-        // return while the thumbnail view repaints without end under Mono.)
+        // Runs the message loop a moment, so the list paints its items.
         private static void Draw()
         {
             var context = new ApplicationContext();
@@ -57,6 +56,15 @@ namespace EasyRename.Tests
         {
             Assert.Equal(new Size(96, 48), Thumb("wide.jpg"));
             Assert.Equal(new Size(24, 96), Thumb("tall.jpg"));
+        }
+
+        [Fact]
+        public void TheDrawnThumbnailViewRests()
+        {
+            int drawn = 0;
+            listView.DrawItem += (s, e) => drawn++;
+            Draw();
+            Assert.True(drawn < 10, drawn + " items drawn again");
         }
 
         [Fact]
