@@ -33,11 +33,12 @@ namespace Shell32
         {
             try
             {
-                Process.Start(File);
+                // the desktop's opener chooses the program for the file
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + File + "\"") { UseShellExecute = false });
             }
             catch (Win32Exception)
             {
-                // no program for this kind of file: the shell opens nothing
+                // no opener on this machine: the shell opens nothing
             }
         }
     }
