@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,30 +26,6 @@ namespace EasyRename.Tests
             TestEnvironment.Close(mainForm);
         }
 
-        /// <summary>Runs the action; the dialog it opens gets the name typed in and its first button clicked.</summary>
-        private static void Type(Action action, string name)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => (f is AddAction || f is RenameAction) && f.Visible);
-                if (dialog == null)
-                    return;
-                timer.Stop();
-                dialog.Controls.OfType<TextBox>().Single().Text = name;
-                dialog.AcceptButton.PerformClick();
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-        }
-
         private string OptionsAction => TestEnvironment.Get<ToolStripComboBox>(options, "cbActions").Text;
         private string MainAction => TestEnvironment.Get<ToolStripComboBox>(mainForm, "cbActiveRenamer").Text;
         private string Status => TestEnvironment.Get<ToolStripStatusLabel>(options, "statusMessage").Text;
@@ -58,7 +33,7 @@ namespace EasyRename.Tests
         [Fact]
         public void AddingANewNameAddsAndSelectsItInBothComboBoxes()
         {
-            Type(() => options.AddAction(), "Neue Aktion");
+            TestEnvironment.TypeName(() => options.AddAction(), "Neue Aktion");
             Assert.Contains("Neue Aktion", renamers.Actions);
             Assert.Equal("Neue Aktion", renamers.Selected);
             Assert.Equal("Neue Aktion", OptionsAction);
@@ -69,9 +44,9 @@ namespace EasyRename.Tests
         public void AddingAnExistingNameSelectsItAndAddsNothing()
         {
             string first = renamers.Actions[0];
-            Type(() => options.AddAction(), "Zweite");
+            TestEnvironment.TypeName(() => options.AddAction(), "Zweite");
             int count = renamers.Actions.Count;
-            Type(() => options.AddAction(), first);
+            TestEnvironment.TypeName(() => options.AddAction(), first);
             Assert.Equal("Renamer Aktion bereits vorhanden", Status);
             Assert.Equal(count, renamers.Actions.Count);
             Assert.Equal(first, renamers.Selected);
@@ -83,7 +58,7 @@ namespace EasyRename.Tests
         public void RenamingChangesTheNameInBothComboBoxes()
         {
             string old = renamers.Selected;
-            Type(() => TestEnvironment.Call(options, "RenameAction", options, EventArgs.Empty), "Umbenannt");
+            TestEnvironment.TypeName(() => TestEnvironment.Call(options, "RenameAction", options, EventArgs.Empty), "Umbenannt");
             Assert.DoesNotContain(old, renamers.Actions);
             Assert.Equal("Umbenannt", OptionsAction);
             Assert.Equal("Umbenannt", MainAction);

@@ -45,13 +45,9 @@ namespace EasyRename.Tests
             listView.FocusedItem = listView.Items[path];
 
             var shown = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            TestEnvironment.WhenShown(() => TestEnvironment.Call(mainForm, "Context_OnExifInfoClick", null, EventArgs.Empty),
+                f => f is ExifInfoForm, form =>
             {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ExifInfoForm && f.Visible);
-                if (form == null)
-                    return;
-                timer.Stop();
                 ListView list = TestEnvironment.Get<ListView>(form, "listExif");
                 if (list.Visible)
                     shown.AddRange(list.Items.Cast<ListViewItem>().Select(i => i.Text + ": " + i.SubItems[1].Text));
@@ -59,10 +55,7 @@ namespace EasyRename.Tests
                 if (message.Visible)
                     shown.Add(message.Text);
                 form.Close();
-            };
-            timer.Start();
-            try { TestEnvironment.Call(mainForm, "Context_OnExifInfoClick", null, EventArgs.Empty); }
-            finally { timer.Dispose(); }
+            });
             return shown;
         }
 

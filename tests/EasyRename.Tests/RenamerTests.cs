@@ -49,27 +49,13 @@ namespace EasyRename.Tests
         private static List<string> Preview(Action action, bool ok = true)
         {
             var shown = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            TestEnvironment.WhenShown(action, f => f is Preview, preview =>
             {
-                Preview preview = Application.OpenForms.OfType<Preview>().FirstOrDefault(f => f.Visible);
-                if (preview == null)
-                    return;
-                timer.Stop();
                 foreach (ListViewItem item in Get<ListView>(preview, "listPreview").Items)
                     shown.Add(item.SubItems[1].Text + (item.ForeColor == System.Drawing.Color.Red ? " (rot)" : ""));
                 shown.Add(Get<ToolStripStatusLabel>(preview, "statusMessage").Text);
                 TestEnvironment.Call(preview, ok ? "btnOk_OnClick" : "btnCancel_OnClick", null, EventArgs.Empty);
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            });
             return shown;
         }
 

@@ -53,24 +53,6 @@ namespace EasyRename.Tests
         private static TextBox Box(Form form, string name) => TestEnvironment.Get<TextBox>(form, name);
         private static string Status(Form form) => TestEnvironment.Get<ToolStripStatusLabel>(form, "statusMessage").Text;
 
-        /// <summary>Runs the action; the dialog it opens gets the name typed in and its accept button clicked.</summary>
-        private static void Type(Action action, string name)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => (f is AddInfos || f is RenameSummaryInfo) && f.Visible);
-                if (dialog == null)
-                    return;
-                timer.Stop();
-                dialog.Controls.OfType<TextBox>().Single().Text = name;
-                dialog.AcceptButton.PerformClick();
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-        }
-
         [Fact]
         public void ASetWrittenToTwoCheckedPicturesIsReadBackFromBoth()
         {
@@ -101,11 +83,11 @@ namespace EasyRename.Tests
             string first = infos.Text;
             Box(form, "txtTitle").Text = "Erster";
 
-            Type(() => TestEnvironment.Call(form, "btnAdd_OnClick", null, EventArgs.Empty), "Familie");
+            TestEnvironment.TypeName(() => TestEnvironment.Call(form, "btnAdd_OnClick", null, EventArgs.Empty), "Familie");
             Assert.Equal("Familie", infos.Text);
             Assert.Equal("", Box(form, "txtTitle").Text);
             Box(form, "txtTitle").Text = "Zweiter";
-            Type(() => TestEnvironment.Call(form, "btnRename_OnClick", null, EventArgs.Empty), "Freunde");
+            TestEnvironment.TypeName(() => TestEnvironment.Call(form, "btnRename_OnClick", null, EventArgs.Empty), "Freunde");
             Assert.Equal("Freunde", infos.Text);
 
             infos.SelectedIndex = infos.Items.IndexOf(first);

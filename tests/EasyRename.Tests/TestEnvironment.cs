@@ -99,6 +99,45 @@ namespace EasyRename.Tests
             return closed;
         }
 
+        /// <summary>
+        /// Runs the action; the first visible window it opens that matches is handed to handle.
+        /// </summary>
+        public static void WhenShown(Action action, Predicate<Form> match, Action<Form> handle)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = new List<Form>(FormsOpen()).Find(f => f.Visible && match(f));
+                if (form == null)
+                    return;
+                timer.Stop();
+                handle(form);
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>Runs the action; the name dialog it opens gets the name typed in and accepted.</summary>
+        public static void TypeName(Action action, string name)
+        {
+            WhenShown(action, f => f.Modal && f.AcceptButton != null, dialog =>
+            {
+                foreach (Control control in dialog.Controls)
+                {
+                    if (control is TextBox)
+                        control.Text = name;
+                }
+                dialog.AcceptButton.PerformClick();
+            });
+        }
+
         private static IEnumerable<Form> FormsOpen()
         {
             foreach (Form form in Application.OpenForms)
