@@ -272,15 +272,17 @@ namespace EasyRename
 		// <Strg> kopiert, <Shift> verschiebt
 		private void treeView_OnDragEnter(object sender, DragEventArgs e)
 		{
+			// Mono's X11 drag hands over no keys; they are taken from ModifierKeys then.
+			int keyState = e.KeyState != 0 ? e.KeyState : 1 | (Control.ModifierKeys == Keys.Control ? 8 : Control.ModifierKeys == Keys.Shift ? 4 : 0);
 			// KeyState 9 is the left mouse button (1) plus Ctrl (8). Only this exact combination
 			// copies; Shift with Ctrl (13) or a right-button drag falls through to None.
-			if (e.KeyState == 9)
+			if (keyState == 9)
 			{
 				e.Effect = DragDropEffects.Copy;
 				return;
 			}
 			// 5 is the left mouse button (1) plus Shift (4), which moves the files.
-			if (e.KeyState == 5)
+			if (keyState == 5)
 			{
 				e.Effect = DragDropEffects.Move;
 				return;
@@ -342,7 +344,16 @@ namespace EasyRename
 						{
 							continue;
 						}
-						File.Move(item.Name, target);
+						// File.Move does not overwrite; where the answer Yes has allowed it, the
+						// file replaces the one there.
+						if (File.Exists(target))
+						{
+							File.Replace(item.Name, target, null);
+						}
+						else
+						{
+							File.Move(item.Name, target);
+						}
 						moved++;
 					}
 					statusMessage.Text = string.Format("Es wurden {0} Dateien verschoben", moved);
@@ -384,21 +395,22 @@ namespace EasyRename
 
 			if (e.Node.Nodes.Count > 0)
 			{
-				// Unterordner schon vorhanden, Dateien nur beim Klick auf den Ordner holen
+				// Unterordner schon vorhanden, Dateien nur beim Klick auf den Ordner holen. The
+				// path is shown first; a folder that is gone falls back to its parent's path.
+				statusPath.Text = e.Node.Name;
 				if (e.Node.Bounds.Contains(e.Location))
 				{
 					// When the children are already loaded, only a click on the label reloads the
 					// files; a click on the expand glyph just toggles.
 					FillListView(e.Node);
 				}
-				statusPath.Text = e.Node.Name;
 				return;
 			}
 
 			// A node without children is filled on its first click.
+			statusPath.Text = e.Node.Name;
 			AddSubNodes(e.Node, false);
 			FillListView(e.Node);
-			statusPath.Text = e.Node.Name;
 		}
 		#endregion
 
@@ -504,14 +516,20 @@ namespace EasyRename
 		private void inspectDriveListRemove()
 		{
 			DriveInfo[] drives = DriveInfo.GetDrives();
+			// Only the drive nodes under Computer, not the own folders, are compared with the
+			// current drive names; the ones gone are collected before they are removed.
+			List<TreeNode> removed = new List<TreeNode>();
 			foreach (TreeNode node in this.root.Nodes)
 			{
-				// Each node name under Computer is compared with the current drive names.
-				if (!driveExist(drives, node.Name))
+				if (node.Tag is DriveInfo && !driveExist(drives, node.Name))
 				{
-					this.root.Nodes.Remove(node);
-					statusMessage.Text = string.Format("Das Laufwerk {0} wurde entfernt", node.Name);
+					removed.Add(node);
 				}
+			}
+			foreach (TreeNode node in removed)
+			{
+				node.Remove();
+				statusMessage.Text = string.Format("Das Laufwerk {0} wurde entfernt", node.Name);
 			}
 		}
 
@@ -785,13 +803,15 @@ namespace EasyRename
 			catch (IOException e)
 			{
 				// An unreadable or invalid folder selects its parent instead. The parent loads
-				// again and can move further up.
+				// again, in the saved order, and can move further up.
+				lvwColumnSorter.Order = order;
 				this.ClearListView();
 				setSelectedNode(current.Parent);
 				statusMessage.Text = Tools.Message(e.Message);
 			}
 			catch (ArgumentException e)
 			{
+				lvwColumnSorter.Order = order;
 				this.ClearListView();
 				setSelectedNode(current.Parent);
 				statusMessage.Text = Tools.Message(e.Message);
@@ -822,6 +842,13 @@ namespace EasyRename
 			listViewSmall.Images.Clear();
 			hiddenItems.Clear();
             thumbs?.Clear();
+			ShowCheckedCount();
+		}
+
+		// Anzahl der markierten Dateien der Liste anzeigen
+		private void ShowCheckedCount()
+		{
+			statusCheckedCount.Text = listView.CheckedItems.Count.ToString();
 		}
 
         // Erstellt ein ListViewItem anhand der Datei (mit Shell32)
@@ -994,10 +1021,12 @@ namespace EasyRename
 		// Zeichnet das ThumbNail Bild
 		private void DrawThumbNail(DrawListViewItemEventArgs e, Image image)
 		{
-			// The frame starts 62 px right of the item bounds and offset-1 = 3 px below them. The
-			// image is drawn 1 px inside the frame.
-			int x = e.Bounds.Location.X + 62;
-			int y = e.Bounds.Location.Y + offset - 1;
+			// The frame lies around the item's own icon area (Mono's items are only about 113 px
+			// wide), the image is drawn 1 px inside the frame.
+			Rectangle icon = e.Item.GetBounds(ItemBoundsPortion.Icon);
+			int left = icon.X - 1;
+			int x = left;
+			int y = icon.Y;
 			if (image.Height < imageSize)
 			{
 				// Smaller images are centered in the 96 px box. Example: a 96x72 thumbnail moves
@@ -1030,7 +1059,7 @@ namespace EasyRename
 					pen = new Pen(Color.Blue, (float)2.0);
                 }
 				// The 98 px square encloses the 96 px image, which sits 1 px inside it.
-				e.Graphics.DrawRectangle(pen, e.Bounds.Location.X + 62, e.Bounds.Location.Y + offset - 1, imageSize + 2, imageSize + 2);
+				e.Graphics.DrawRectangle(pen, left, icon.Y, imageSize + 2, imageSize + 2);
 			}
 			else
 			{
@@ -1044,7 +1073,7 @@ namespace EasyRename
 					// Versteckte Dateien anders umranden
 					pen = new Pen(Color.Orange);
                 }
-				e.Graphics.DrawRectangle(pen, e.Bounds.Location.X + 62, e.Bounds.Location.Y + offset - 1, imageSize + 1, imageSize + 1);
+				e.Graphics.DrawRectangle(pen, left, icon.Y, imageSize + 1, imageSize + 1);
 			}
 
 			// Mono draws an item again whenever its ForeColor is set, so it is set only on a change.
@@ -1275,6 +1304,12 @@ namespace EasyRename
 			// break. The name is taken without it, and Mono must not set the label afterwards.
 			string label = e.Label == null ? null : e.Label.TrimEnd('\r', '\n');
 			e.CancelEdit = label != e.Label;
+			// Esc ends the edit without a label: nothing is renamed.
+			if (label == null)
+			{
+				listView.LabelEdit = false;
+				return;
+			}
 
 			// Die Datei unbenennen
 			ListViewItem item = listView.Items[e.Item];
@@ -1300,6 +1335,8 @@ namespace EasyRename
 				}
 				catch (Exception exception)
 				{
+					// The refused name is not shown either.
+					e.CancelEdit = true;
                     statusMessage.Text = Tools.Message(exception.Message);
 				}
 				finally
@@ -1682,6 +1719,7 @@ namespace EasyRename
 					}
 					listView.Sort();
 					listView.EndUpdate();
+					ShowCheckedCount();
 				}
 			}
 		}
@@ -1732,6 +1770,7 @@ namespace EasyRename
 					if (!File.Exists(e.FullPath))
 					{
 						listView.Items.Remove(found[0]);
+						ShowCheckedCount();
 					}
 				}
 				else
@@ -1743,7 +1782,7 @@ namespace EasyRename
                     {
                         if (!Directory.Exists(e.FullPath))
                         {
-                            treeView.Nodes.Remove(nodes[0]);
+                            nodes[0].Remove();
                         }
                     }
                 }
@@ -1796,10 +1835,21 @@ namespace EasyRename
 		{
 			// The indexer looks up by Name, the full path, and returns null when no item has it.
 			ListViewItem item = listView.Items[e.OldPathFileName];
-			if (item != null)
+			// A file moved out of the shown folder leaves the list; one moved back comes in again.
+			bool shown = Path.GetDirectoryName(e.NewPathFileName) == fileSystemWatcher.Path;
+			if (item != null && !shown)
+			{
+				listView.Items.Remove(item);
+				ShowCheckedCount();
+			}
+			else if (item != null)
 			{
 				item.Name = e.NewPathFileName;
 				item.Text = Tools.FileName(e.NewPathFileName);
+			}
+			else if (shown && !listView.Items.ContainsKey(e.NewPathFileName))
+			{
+				CreateListViewItem(e.NewPathFileName, shell.NameSpace(fileSystemWatcher.Path));
 			}
 		}
 		
@@ -2022,6 +2072,7 @@ namespace EasyRename
                     listView.Items.RemoveAt(listView.CheckedItems[index].Index);
                 }
                 listView.EndUpdate();
+                ShowCheckedCount();
             }
         }
 

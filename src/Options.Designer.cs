@@ -1865,6 +1865,7 @@ namespace EasyRename {
             this.Text = "Umbenennungen Auswählen und Bearbeiten";
             this.Deactivate += new System.EventHandler(this.Options_OnDeactivate);
             this.Activated += new System.EventHandler(this.Options_OnActivate);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Options_OnFormClosed);
             this.statusBar.ResumeLayout(false);
             this.statusBar.PerformLayout();
             this.menuBar.ResumeLayout(false);

@@ -764,6 +764,19 @@ namespace EasyRename {
         }
 
         /// <summary>
+        /// A closed window stops listening to the notifier and writing into the renamer it showed.
+        /// </summary>
+        private void Options_OnFormClosed(object sender, FormClosedEventArgs e) {
+            notifier.renameResult -= notifier_renameResult;
+            notifier.undoResult -= notifier_undoResult;
+            notifier.fileError -= notifier_fileError;
+            notifier.counterUpdated -= notifier_counterUpdated;
+            notifier.disableUndo -= notifier_disableUndo;
+            notifier.licensed -= notifier_licensed;
+            ClearBindings();
+        }
+
+        /// <summary>
         /// Notification event from the notifier that the license state has changed.
         /// </summary>
         private void notifier_licensed(object sender, EventArgs e) {

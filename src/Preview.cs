@@ -81,6 +81,12 @@ namespace EasyRename
 
         private void Preview_OnFormClosed(object sender, FormClosedEventArgs e)
         {
+            // A closed preview no longer listens; the next run has its own.
+            notifier.noPattern -= renamer_noPattern;
+            notifier.warning -= notifier_warning;
+            notifier.dublicate -= notifier_dublicate;
+            notifier.progress -= notifier_progress;
+
             Screen screen = Screen.FromControl(this);
             Rectangle screenSize = screen.Bounds;
 

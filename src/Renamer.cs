@@ -137,14 +137,19 @@ namespace EasyRename
         [field: NonSerialized]
         public Dictionary<string, bool> CheckedNames { get; private set; }
 
-        // Der letzte Lauf: alter Pfad -> neuer Pfad in der Reihenfolge der Ausführung
-        [field: NonSerialized]
-        public List<KeyValuePair<string, string>> Undos { get; private set; }
+        // Der letzte Lauf, gleich mit welcher Aktion: alter Pfad -> neuer Pfad in der Reihenfolge
+        // der Ausführung. Undo und Redo jeder Aktion wirken auf ihn.
+        private static readonly List<KeyValuePair<string, string>> lastRun = new List<KeyValuePair<string, string>>();
+        private static bool copied;
+
+        public List<KeyValuePair<string, string>> Undos
+        {
+            get { return lastRun; }
+        }
 
         [NonSerialized]
         private HashSet<string> skipped;
         private int nextCounter;
-        private bool copied;
         #endregion
 
         public Renamer(string name)
@@ -160,7 +165,6 @@ namespace EasyRename
             PictureCreated = new Dictionary<string, DateTime>();
             Names = new Dictionary<string, string>();
             CheckedNames = new Dictionary<string, bool>();
-            Undos = new List<KeyValuePair<string, string>>();
             skipped = new HashSet<string>();
         }
 
@@ -334,7 +338,9 @@ namespace EasyRename
                         if (ReadOnly) attributes |= FileAttributes.ReadOnly;
                         if (Hidden) attributes |= FileAttributes.Hidden;
                         File.SetAttributes(newPath, attributes);
-                        notifier.OnFileHidden(newPath, Hidden);
+                        // Das Dateisystem kann das Attribut ablehnen (unter Mono versteckt nur ein
+                        // führender Punkt), gemeldet wird das, was die Datei hat.
+                        notifier.OnFileHidden(newPath, (File.GetAttributes(newPath) & FileAttributes.Hidden) != 0);
                     }
                     renamed++;
                 }

@@ -122,8 +122,8 @@ namespace Shell32
         {
             try
             {
-                using (FileStream stream = info.OpenRead())
-                using (Image image = Image.FromStream(stream, false, false))
+                // libgdiplus gives the property items of an image from a file only, none from a stream
+                using (Image image = Image.FromFile(info.FullName))
                 {
                     foreach (System.Drawing.Imaging.PropertyItem item in image.PropertyItems)
                     {

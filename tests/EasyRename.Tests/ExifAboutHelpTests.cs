@@ -75,6 +75,8 @@ namespace EasyRename.Tests
 
             List<string> shown = ShowExif(path);
 
+            // the list's date column has the date taken
+            Assert.Equal(new DateTime(2021, 7, 14, 9, 30, 5), TestEnvironment.Get<ListView>(mainForm, "listView").Items[path].SubItems[3].Tag);
             Assert.Contains("Kameramodell: Testkamera X1", shown);
             Assert.Contains("Aufnahmedatum: 2021:07:14 09:30:05", shown);
             // TagLib writes Motorola byte order, which libgdiplus passes on unconverted

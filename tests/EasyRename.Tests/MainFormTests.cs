@@ -123,10 +123,18 @@ namespace EasyRename.Tests
                 Assert.False(File.Exists(Path.Combine(folder, "b.txt")));
                 Assert.Equal(Path.Combine(folder, "neu.txt"), item.Name);
 
-                // a name the file system refuses leaves file and item as they were
-                TestEnvironment.Call(form, "ListView_AfterLabelEdit", listView, new LabelEditEventArgs(item.Index, "A.txt"));
+                // a name the file system refuses leaves file and item as they were, and is not shown
+                LabelEditEventArgs refused = new LabelEditEventArgs(item.Index, "A.txt");
+                TestEnvironment.Call(form, "ListView_AfterLabelEdit", listView, refused);
                 Assert.Equal("neu.txt", item.Text);
                 Assert.True(File.Exists(Path.Combine(folder, "neu.txt")));
+                Assert.True(refused.CancelEdit);
+
+                // Esc renames nothing and shows no error
+                TestEnvironment.Get<ToolStripStatusLabel>(form, "statusMessage").Text = "";
+                TestEnvironment.Call(form, "ListView_AfterLabelEdit", listView, new LabelEditEventArgs(item.Index, null));
+                Assert.True(File.Exists(Path.Combine(folder, "neu.txt")));
+                Assert.Equal("", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusMessage").Text);
             }
             finally
             {
@@ -135,10 +143,11 @@ namespace EasyRename.Tests
         }
 
         [Theory]
-        [InlineData(DragDropEffects.Copy, 9, true)]
-        [InlineData(DragDropEffects.Move, 5, false)]
-        public void DroppingCheckedFilesOnAFolderCopiesOrMovesThem(DragDropEffects effect, int keyState, bool sourceStays)
+        [InlineData(DragDropEffects.Copy, 9, DialogResult.No)]
+        [InlineData(DragDropEffects.Move, 5, DialogResult.Yes)]
+        public void DroppingCheckedFilesOnAFolderCopiesOrMovesThem(DragDropEffects effect, int keyState, DialogResult answer)
         {
+            bool sourceStays = effect == DragDropEffects.Copy;
             string folder = FolderWithFiles();
             string target = Path.Combine(folder, "Ziel");
             Directory.CreateDirectory(target);
@@ -156,14 +165,14 @@ namespace EasyRename.Tests
                 DragEventArgs enter = new DragEventArgs(null, keyState, point.X, point.Y, DragDropEffects.All, DragDropEffects.None);
                 TestEnvironment.Call(form, "treeView_OnDragEnter", treeView, enter);
                 Assert.Equal(effect, enter.Effect);
-                // the file that is there already is kept: the question is answered No
-                List<string> asked = TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "treeView_OnDragDrop", treeView, enter), DialogResult.No);
+                // the file that is there already is kept on No, and overwritten on Yes
+                List<string> asked = TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "treeView_OnDragDrop", treeView, enter), answer);
 
                 Assert.Single(asked);
                 Assert.True(File.Exists(Path.Combine(target, "A.txt")));
                 Assert.Equal(sourceStays, File.Exists(Path.Combine(folder, "A.txt")));
-                Assert.Equal("alt", File.ReadAllText(Path.Combine(target, "c.log")));
-                Assert.True(File.Exists(Path.Combine(folder, "c.log")));
+                Assert.Equal(answer == DialogResult.No ? 3 : 9000, File.ReadAllText(Path.Combine(target, "c.log")).Length);
+                Assert.Equal(sourceStays, File.Exists(Path.Combine(folder, "c.log")));
             }
             finally
             {
@@ -185,6 +194,62 @@ namespace EasyRename.Tests
                 File.Delete(file);
                 TestEnvironment.Call(form, "fileSystemWatcher_Deleted", null, new FileSystemEventArgs(WatcherChangeTypes.Deleted, folder, "d.txt"));
                 Assert.DoesNotContain("d.txt", Names(form));
+
+                TreeNode node = TestEnvironment.Get<TreeView>(form, "treeView").SelectedNode;
+                Directory.CreateDirectory(Path.Combine(folder, "Neu"));
+                TestEnvironment.Call(form, "fileSystemWatcher_Created", null, new FileSystemEventArgs(WatcherChangeTypes.Created, folder, "Neu"));
+                Assert.Single(node.Nodes.Find(Path.Combine(folder, "Neu"), false));
+                Directory.Delete(Path.Combine(folder, "Neu"));
+                TestEnvironment.Call(form, "fileSystemWatcher_Deleted", null, new FileSystemEventArgs(WatcherChangeTypes.Deleted, folder, "Neu"));
+                Assert.Empty(node.Nodes);
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void AFolderGoneOutsideFallsBackToItsParentInTheSavedOrder()
+        {
+            string folder = FolderWithFiles();
+            string gone = Path.Combine(folder, "Weg");
+            Directory.CreateDirectory(gone);
+            MainForm form = TestEnvironment.StartMainForm(folder);
+            try
+            {
+                ListView listView = TestEnvironment.Get<ListView>(form, "listView");
+                TestEnvironment.Call(form, "ListView_OnColumnClick", listView, new ColumnClickEventArgs(0));
+                TestEnvironment.Call(form, "ListView_OnColumnClick", listView, new ColumnClickEventArgs(0));
+                TreeView treeView = TestEnvironment.Get<TreeView>(form, "treeView");
+                TreeNode node = treeView.SelectedNode.Nodes.Find(gone, false)[0];
+                Directory.Delete(gone);
+                TestEnvironment.Call(form, "treeView_OnNodeMouseClick", treeView, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, node.Bounds.X + 2, node.Bounds.Y + 2));
+
+                Assert.Equal(new[] { "c.log", "b.txt", "A.txt" }, Names(form));
+                Assert.Equal(SortOrder.Descending, TestEnvironment.Get<ListViewColumnSorter>(form, "lvwColumnSorter").Order);
+                Assert.Equal(folder, TestEnvironment.Get<ToolStripStatusLabel>(form, "statusPath").Text);
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void ADriveGoneIsRemovedAndTheOwnFoldersStay()
+        {
+            MainForm form = TestEnvironment.StartMainForm(TestEnvironment.NewFolder());
+            try
+            {
+                TreeNode root = TestEnvironment.Get<TreeNode>(form, "root");
+                root.Nodes.Add(new TreeNode("Stick") { Name = "/media/stick", Tag = new DriveInfo("/") });
+                TestEnvironment.Call(form, "inspectDriveListRemove");
+
+                Assert.Empty(root.Nodes.Find("/media/stick", false));
+                Assert.Single(root.Nodes.Find(Environment.GetFolderPath(Environment.SpecialFolder.Personal), false));
+                Assert.Single(root.Nodes.Find("/", false));
+                Assert.Equal("Das Laufwerk /media/stick wurde entfernt", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusMessage").Text);
             }
             finally
             {
@@ -206,6 +271,12 @@ namespace EasyRename.Tests
                 TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "btnDelete_OnClick", null, EventArgs.Empty));
                 Assert.False(File.Exists(Path.Combine(folder, "b.txt")));
                 Assert.Equal(new[] { "A.txt", "c.log" }, Names(form).OrderBy(n => n));
+                Assert.Equal("0", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusCheckedCount").Text);
+
+                // the count follows the list when the folder is loaded again
+                listView.Items[0].Checked = true;
+                TestEnvironment.Call(form, "FillListView", TestEnvironment.Get<TreeView>(form, "treeView").SelectedNode);
+                Assert.Equal("0", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusCheckedCount").Text);
             }
             finally
             {

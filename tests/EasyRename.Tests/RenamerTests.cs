@@ -108,10 +108,18 @@ namespace EasyRename.Tests
             try
             {
                 options.Show();
+                renamers.Add("Zwei");
                 renamers.Renamer.Rename = "x_#name";
                 TestEnvironment.Call(form, "Context_OnMarkAllClick", null, EventArgs.Empty);
                 Preview(() => form.OpenRenamePreview());
                 Assert.Equal(new[] { "x_a.txt", "x_b.txt" }, Files(folder));
+
+                // the last run is undone whichever renamer is active then
+                ToolStripComboBox combo = Get<ToolStripComboBox>(form, "cbActiveRenamer");
+                form.RefreshActiveRenamerList();
+                combo.ComboBox.SelectedIndex = 0;
+                TestEnvironment.Call(form, "cbActiveRenamer_OnDropDownClosed", null, EventArgs.Empty);
+                Assert.Equal("Standard", renamers.Selected);
 
                 TestEnvironment.Call(form, "Context_OnUndo", null, EventArgs.Empty);
                 Assert.Equal(new[] { "a.txt", "b.txt" }, Files(folder));
@@ -128,6 +136,89 @@ namespace EasyRename.Tests
             finally
             {
                 options.Dispose();
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void ASecondLargerRunAfterAClosedPreviewAndOptionsWindowRenamesAllAndKeepsTheOtherCounter()
+        {
+            string folder = Folder("a.txt", "b.txt", "c.txt", "d.txt");
+            MainForm form = TestEnvironment.StartMainForm(folder);
+            Renamers renamers = Get<Renamers>(form, "renamers");
+            Renamer standard = renamers.Renamer;
+            try
+            {
+                Options options = new Options(form, renamers);
+                options.Show();
+                TestEnvironment.Call(options, "menuNumbers_OnClick", null, EventArgs.Empty);
+                options.Close();
+
+                renamers.Add("Zwei");
+                renamers.Renamer.Rename = "#counter_#name";
+                ListView listView = Get<ListView>(form, "listView");
+                listView.Items[Path.Combine(folder, "a.txt")].Checked = true;
+                listView.Items[Path.Combine(folder, "b.txt")].Checked = true;
+                Preview(() => form.OpenRenamePreview());
+                TestEnvironment.Call(form, "Context_OnMarkAllClick", null, EventArgs.Empty);
+                Preview(() => form.OpenRenamePreview());
+
+                Assert.Equal(new[] { "3_1_a.txt", "4_2_b.txt", "5_c.txt", "6_d.txt" }, Files(folder));
+                Assert.Equal(1, standard.Counter);
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void MovedFilesLeaveTheListAndUndoBringsThemBack()
+        {
+            string folder = Folder("a.txt", "b.txt");
+            string target = TestEnvironment.NewFolder();
+            MainForm form = TestEnvironment.StartMainForm(folder);
+            try
+            {
+                Renamer renamer = Get<Renamers>(form, "renamers").Renamer;
+                renamer.Rename = "#name";
+                renamer.Move = true;
+                renamer.MovePath = target;
+                TestEnvironment.Call(form, "Context_OnMarkAllClick", null, EventArgs.Empty);
+                Preview(() => form.OpenRenamePreview());
+                Assert.Equal(new[] { "a.txt", "b.txt" }, Files(target));
+                Assert.Empty(Get<ListView>(form, "listView").Items);
+                Assert.Equal("0", Get<ToolStripStatusLabel>(form, "statusCheckedCount").Text);
+
+                TestEnvironment.Call(form, "Context_OnUndo", null, EventArgs.Empty);
+                Assert.Equal(new[] { "a.txt", "b.txt" }, Get<ListView>(form, "listView").Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(n => n));
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
+        }
+
+        [Fact]
+        public void AFileTheSystemKeepsVisibleStaysListedAfterARunWithHidden()
+        {
+            string folder = Folder("a.txt");
+            MainForm form = TestEnvironment.StartMainForm(folder);
+            try
+            {
+                Renamer renamer = Get<Renamers>(form, "renamers").Renamer;
+                renamer.Rename = "#name";
+                renamer.IsIgnoreReadOnly = renamer.IsAttributes = renamer.Hidden = true;
+                form.HideViewHiddenItems();
+                TestEnvironment.Call(form, "Context_OnMarkAllClick", null, EventArgs.Empty);
+                Preview(() => form.OpenRenamePreview());
+
+                renamer.IsAttributes = false;
+                form.HideViewHiddenItems();
+                Assert.Single(Get<ListView>(form, "listView").Items);
+            }
+            finally
+            {
                 TestEnvironment.Close(form);
             }
         }

@@ -151,6 +151,8 @@ namespace EasyRename.Tests
         public static MainForm StartMainForm(string folder)
         {
             string[] parts = folder.Split(new[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries);
+            // Each test starts with the renamers of a first start, not with those an earlier one saved.
+            File.Delete(Tools.GetUserDataPath() + @"\Renamer.dat");
             Properties.Settings.Default.SelectedTreePath = "Computer|" + Path.DirectorySeparatorChar + "|" + string.Join("|", parts);
             // The trial is counted from the creation of the running program's folder, here the
             // test host's; a start near or past its end shows a warning, which is answered.
@@ -170,6 +172,17 @@ namespace EasyRename.Tests
             AnswerDialogs(() => form.Close());
             form.Dispose();
             Application.DoEvents();
+            // The program has one main window: a closed one of an earlier test stops listening.
+            foreach (FieldInfo field in typeof(Notifier).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+            {
+                Delegate handlers = field.GetValue(Notifier.Instance) as Delegate;
+                foreach (Delegate handler in handlers?.GetInvocationList() ?? new Delegate[0])
+                {
+                    if (handler.Target == form)
+                        handlers = Delegate.Remove(handlers, handler);
+                }
+                field.SetValue(Notifier.Instance, handlers);
+            }
         }
     }
 }

@@ -59,6 +59,23 @@ namespace EasyRename.Tests
         }
 
         [Fact]
+        public void EachThumbnailIsDrawnInItsOwnItem()
+        {
+            ListViewItem item = listView.Items[0];
+            using (Bitmap canvas = new Bitmap(item.Bounds.Right + 200, item.Bounds.Bottom + 10))
+            {
+                using (Graphics graphics = Graphics.FromImage(canvas))
+                    TestEnvironment.Call(form, "ListView_OnDrawItem", listView, new DrawListViewItemEventArgs(graphics, item, item.Bounds, item.Index, 0));
+                Rectangle icon = item.GetBounds(ItemBoundsPortion.Icon);
+                Assert.NotEqual(0, canvas.GetPixel(icon.X + 48, icon.Y + 48).A);
+                // the next item starts 5 px right of this one
+                for (int x = item.Bounds.Right + 2; x < canvas.Width; x++)
+                    for (int y = 0; y < canvas.Height; y++)
+                        Assert.Equal(0, canvas.GetPixel(x, y).A);
+            }
+        }
+
+        [Fact]
         public void TheDrawnThumbnailViewRests()
         {
             int drawn = 0;
