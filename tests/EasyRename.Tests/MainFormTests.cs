@@ -219,8 +219,9 @@ namespace EasyRename.Tests
             try
             {
                 ListView listView = TestEnvironment.Get<ListView>(form, "listView");
-                TestEnvironment.Call(form, "ListView_OnColumnClick", listView, new ColumnClickEventArgs(0));
-                TestEnvironment.Call(form, "ListView_OnColumnClick", listView, new ColumnClickEventArgs(0));
+                // by size, then by name ascending and descending, whatever order was saved
+                foreach (int column in new[] { 1, 0, 0 })
+                    TestEnvironment.Call(form, "ListView_OnColumnClick", listView, new ColumnClickEventArgs(column));
                 TreeView treeView = TestEnvironment.Get<TreeView>(form, "treeView");
                 TreeNode node = treeView.SelectedNode.Nodes.Find(gone, false)[0];
                 Directory.Delete(gone);
