@@ -17,11 +17,8 @@ namespace EasyRename
 		#region Variables
 
 		// Konstanten für die ThumbNail Darstellung in der ListView
+		// imageSize matches the 96x96 large image list; the thumbnail lies in the item's icon area.
 		private const byte imageSize = 96;
-		/// <summary>
-		/// Top inset of the thumbnail; imageSize matches the 96x96 large image list.
-		/// </summary>
-		private const int offset = 4;
 
 		private Notifier notifier;
 		private Renamers renamers;
