@@ -555,7 +555,8 @@ namespace EasyRename
 				return "";
 			}
 
-			// folders[0] is the root text "Computer" and folders[1] the drive text. Example:
+			// folders[0] is the root text "Computer" and folders[1] the drive text (or the path of
+			// an own folder, which SetCurrentNode puts there). Example:
 			// "Computer|C:\|Users|Docs" with loc 3 gives "C:", then "C:\Users\Docs". This equals
 			// the node Name taken from DirectoryInfo.FullName.
 			string result = folders[1].TrimEnd('\\', Path.DirectorySeparatorChar);
@@ -585,7 +586,7 @@ namespace EasyRename
 				// Der Pfad wird erstmal zerpfleckt
 				string[] folders = path.Split('|');
 				// The path comes from FullPath, which uses the tree's PathSeparator "|". Index 0
-				// is the root node and index 1 matches a drive node's Name.
+				// is the root node and index 1 matches a drive node's Name or an own folder's Text.
 				if (folders.Length < 2)
 				{
 					return;
@@ -593,6 +594,16 @@ namespace EasyRename
 
 				// Wird dann per Find schrittweise durch die TreeView durchsucht
 				TreeNode[] found = this.treeView.Nodes[0].Nodes.Find(folders[1], false);
+				// Own folders carry their full path as Name and only the folder name as Text, so
+				// they are found by Text, and their path starts the names of the levels below.
+				foreach (TreeNode node in this.treeView.Nodes[0].Nodes)
+				{
+					if (found.Length == 0 && node.Text == folders[1])
+					{
+						found = new TreeNode[] { node };
+						folders[1] = node.Name;
+					}
+				}
 				// Subfolders are loaded lazily, so each level is filled by AddSubNodes before the
 				// next part is searched. A missing level leaves found empty, and nothing is
 				// selected.
@@ -995,9 +1006,13 @@ namespace EasyRename
 				}
 				else
 				{
-					// Other files get their icon thumbnail set.
-					Bitmap icon = Icon.ExtractAssociatedIcon(e.Item.Name).ToBitmap();
-					image = icon;
+					// Other files get their icon drawn; icon and bitmap are freed after drawing.
+					using (Icon fileIcon = Icon.ExtractAssociatedIcon(e.Item.Name))
+					using (Bitmap icon = fileIcon.ToBitmap())
+					{
+						DrawThumbNail(e, icon);
+					}
+					image = null;
                 }
 
 				if (image != null)
@@ -1072,6 +1087,7 @@ namespace EasyRename
                 }
 				e.Graphics.DrawRectangle(pen, left, icon.Y, imageSize + 1, imageSize + 1);
 			}
+			pen.Dispose();
 
 			// Mono draws an item again whenever its ForeColor is set, so it is set only on a change.
 			if (e.Item.ForeColor != foreColor)
@@ -1478,6 +1494,10 @@ namespace EasyRename
 				// must be writable. An existing Temp.esy there is overwritten and later deleted.
 				string tempFilename = Path.Combine(this.treeView.SelectedNode.Name, "Temp.esy");
 
+				// A failed item counts its three steps from where it began, and its image is
+				// disposed in finally, so the temporary file is free to be deleted.
+				int progressStart = progressBar.Value;
+				Image imgPhoto = null;
 				// Flag für Fehler beim Rotieren
 				try
 				{
@@ -1489,7 +1509,7 @@ namespace EasyRename
 					info.CopyTo(tempFilename, true);
 
 					// Datei aus TempFile geladen und rotiert...
-					Image imgPhoto = Image.FromFile(tempFilename);
+					imgPhoto = Image.FromFile(tempFilename);
 					progressBar.Value += 1;
 					// GetEncoderInfo returns null when no JPEG encoder exists. Save then throws,
 					// and the catch below turns the thumbnail back.
@@ -1529,11 +1549,15 @@ namespace EasyRename
 						thumbs.RotateRight(item.Text);
 					}
 					notRotated++;
-					progressBar.Value += 3;
+					progressBar.Value = progressStart + 3;
 					continue;
 				}
 				finally
 				{
+					if (imgPhoto != null)
+					{
+						imgPhoto.Dispose();
+					}
 					File.Delete(tempFilename);
 				}
 			}
@@ -2060,15 +2084,27 @@ namespace EasyRename
 			if (MessageBox.Show(this, messageBoxText, "Easy Rename", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.OK) 
 			{
                 listView.BeginUpdate();
-                while (listView.CheckedItems.Count > 0)
+                // A file that cannot be deleted (or a cancelled error dialog) ends the run with
+                // its message; the list is updated again in any case.
+                try
                 {
-                    // Taking the last checked item keeps the indexes of the remaining ones valid.
-                    // Each removal shortens CheckedItems until the loop ends.
-                    int index = listView.CheckedItems.Count - 1;
-                    Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(listView.CheckedItems[index].Name, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
-                    listView.Items.RemoveAt(listView.CheckedItems[index].Index);
+                    while (listView.CheckedItems.Count > 0)
+                    {
+                        // Taking the last checked item keeps the indexes of the remaining ones valid.
+                        // Each removal shortens CheckedItems until the loop ends.
+                        int index = listView.CheckedItems.Count - 1;
+                        Microsoft.VisualBasic.FileIO.FileSystem.DeleteFile(listView.CheckedItems[index].Name, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+                        listView.Items.RemoveAt(listView.CheckedItems[index].Index);
+                    }
                 }
-                listView.EndUpdate();
+                catch (Exception e)
+                {
+                    statusMessage.Text = Tools.Message(e.Message);
+                }
+                finally
+                {
+                    listView.EndUpdate();
+                }
                 ShowCheckedCount();
             }
         }

@@ -1025,13 +1025,13 @@ namespace EasyRename {
             dialog.SelectedPath = start;
             String path;
             // On cancel the starting path is kept. In both cases a backslash is appended unless
-            // one is already present, e.g. C:\Temp becomes C:\Temp\.
+            // one is already present or the path is empty, e.g. C:\Temp becomes C:\Temp\.
             if (dialog.ShowDialog() == DialogResult.OK) {
                 path = dialog.SelectedPath;
             } else {
                 path = start;
             }
-            if (!path.EndsWith(@"\")) {
+            if (path.Length > 0 && !path.EndsWith(@"\")) {
                 path = String.Format(@"{0}\", path);
             }
             return path;

@@ -187,6 +187,9 @@ namespace EasyRename
         {
             int posSlash = pathFileName.LastIndexOfAny(separators) + 1;
             int posDot = pathFileName.LastIndexOf('.');
+            // Ohne Punkt im Dateinamen ist der ganze Name der erste Teil
+            if (posDot < posSlash)
+                posDot = pathFileName.Length;
 
             return pathFileName.Substring(posSlash, posDot - posSlash);
         }
@@ -194,6 +197,9 @@ namespace EasyRename
         public static String FileExtension(String pathFileName)
         {
             int posDot = pathFileName.LastIndexOf('.');
+            // Ohne Punkt im Dateinamen gibt es keine Erweiterung
+            if (posDot <= pathFileName.LastIndexOfAny(separators))
+                return "";
             return pathFileName.Substring(posDot);
         }
 
@@ -225,8 +231,9 @@ namespace EasyRename
             LinearGradientMode.Vertical);
 
             e.Graphics.FillRectangle(brush, e.Bounds);
+            brush.Dispose();
 
-            e.Graphics.DrawLine(new Pen(Color.White, 1), e.Bounds.Left, e.Bounds.Top - 3,
+            e.Graphics.DrawLine(Pens.White, e.Bounds.Left, e.Bounds.Top - 3,
             e.Bounds.Left, e.Bounds.Bottom - 1);
 
             if (e.ColumnIndex == rightBound)

@@ -58,6 +58,14 @@ namespace EasyRename.Tests
             {
                 TestEnvironment.Close(form);
             }
+
+            // a folder in an own folder under Computer, e.g. Computer|Pictures|urlaub
+            string pictures = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
+            Directory.CreateDirectory(Path.Combine(pictures, "urlaub"));
+            Properties.Settings.Default.SelectedTreePath = "Computer|" + Path.GetFileName(pictures) + "|urlaub";
+            TestEnvironment.AnswerDialogs(() => form = new MainForm());
+            Assert.Equal(Path.Combine(pictures, "urlaub"), TestEnvironment.Get<TreeView>(form, "treeView").SelectedNode?.Name);
+            TestEnvironment.Close(form);
         }
 
         [Fact]
@@ -278,6 +286,12 @@ namespace EasyRename.Tests
                 listView.Items[0].Checked = true;
                 TestEnvironment.Call(form, "FillListView", TestEnvironment.Get<TreeView>(form, "treeView").SelectedNode);
                 Assert.Equal("0", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusCheckedCount").Text);
+
+                // a file that cannot be deleted stays, and the run ends with its message
+                listView.Items[Path.Combine(folder, "A.txt")].Checked = true;
+                TestEnvironment.Locked(Path.Combine(folder, "A.txt"), () => TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "btnDelete_OnClick", null, EventArgs.Empty)));
+                Assert.Contains("A.txt", Names(form));
+                Assert.StartsWith("Access to the path", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusMessage").Text);
             }
             finally
             {
@@ -363,6 +377,10 @@ namespace EasyRename.Tests
             Assert.Equal("bild.2", Tools.FileNameFirst("/home/anna/bild.2.jpg"));
             Assert.Equal("/home/anna/", Tools.Path("/home/anna/bild.2.jpg"));
             Assert.Equal("anna", Tools.Folder("/home/anna/bild.2.jpg"));
+            Assert.Equal(".jpg", Tools.FileExtension("/home/anna/bild.2.jpg"));
+            // a name without a dot, in a folder with one
+            Assert.Equal("liesmich", Tools.FileNameFirst("/home/anna.b/liesmich"));
+            Assert.Equal("", Tools.FileExtension("/home/anna.b/liesmich"));
         }
     }
 }

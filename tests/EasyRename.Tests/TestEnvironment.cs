@@ -39,6 +39,31 @@ namespace EasyRename.Tests
             return folder;
         }
 
+        /// <summary>
+        /// Runs the action while the file can be neither changed nor deleted, even by root, as the
+        /// tests run here (chattr +i).
+        /// </summary>
+        public static void Locked(string path, Action action)
+        {
+            Func<string, int> chattr = flag =>
+            {
+                using (var process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("chattr", flag + " " + path) { UseShellExecute = false }))
+                {
+                    process.WaitForExit();
+                    return process.ExitCode;
+                }
+            };
+            Assert.Equal(0, chattr("+i"));
+            try
+            {
+                action();
+            }
+            finally
+            {
+                chattr("-i");
+            }
+        }
+
         /// <summary>Calls a (private) instance method of the object.</summary>
         public static object Call(object target, string method, params object[] args)
         {

@@ -95,6 +95,13 @@ namespace EasyRename.Tests
             TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "Context_TurnLeft_OnClick", this, EventArgs.Empty));
             Assert.Equal(new Size(96, 48), Thumb("wide.jpg"));
             Assert.Equal(new Size(24, 96), Thumb("tall.jpg"));
+
+            // a picture that cannot be saved is turned back and counted
+            foreach (ListViewItem item in listView.Items)
+                item.Checked = item.Text == "wide.jpg";
+            TestEnvironment.Locked(listView.CheckedItems[0].Name, () => TestEnvironment.AnswerDialogs(() => TestEnvironment.Call(form, "Context_TurnRight_OnClick", this, EventArgs.Empty)));
+            Assert.Equal(new Size(96, 48), Thumb("wide.jpg"));
+            Assert.Equal("1 der 1 Dateien sind keine rotierbaren Bilder", TestEnvironment.Get<ToolStripStatusLabel>(form, "statusMessage").Text);
         }
 
         [Fact]
