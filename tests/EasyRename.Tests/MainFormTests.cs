@@ -64,8 +64,14 @@ namespace EasyRename.Tests
             Directory.CreateDirectory(Path.Combine(pictures, "urlaub"));
             Properties.Settings.Default.SelectedTreePath = "Computer|" + Path.GetFileName(pictures) + "|urlaub";
             TestEnvironment.AnswerDialogs(() => form = new MainForm());
-            Assert.Equal(Path.Combine(pictures, "urlaub"), TestEnvironment.Get<TreeView>(form, "treeView").SelectedNode?.Name);
-            TestEnvironment.Close(form);
+            try
+            {
+                Assert.Equal(Path.Combine(pictures, "urlaub"), TestEnvironment.Get<TreeView>(form, "treeView").SelectedNode?.Name);
+            }
+            finally
+            {
+                TestEnvironment.Close(form);
+            }
         }
 
         [Fact]
