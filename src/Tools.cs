@@ -116,11 +116,11 @@ namespace EasyRename
 
         public static bool MsOffice(string fileName)
         {
-            bool windowsMedia = false;
+            bool msOffice = false;
 
             fileName = fileName.ToLower();
             if (!string.IsNullOrEmpty(fileName))
-                windowsMedia =
+                msOffice =
                     fileName.EndsWith(".doc") ||
                     fileName.EndsWith(".docx") ||
                     fileName.EndsWith(".dot") ||
@@ -130,7 +130,7 @@ namespace EasyRename
                     fileName.EndsWith(".ppsx") ||
                     fileName.EndsWith(".ppt");
 
-            return windowsMedia;
+            return msOffice;
         }
 
         public static bool Movie(string fileName)
@@ -171,7 +171,7 @@ namespace EasyRename
             {
                 substring = Clean(parts[i]);
                 DateTime.TryParse(substring, CultureInfo.CurrentCulture,
-                    DateTimeStyles.AllowLeadingWhite | DateTimeStyles.AllowTrailingWhite | DateTimeStyles.AllowInnerWhite | DateTimeStyles.AssumeLocal | DateTimeStyles.AssumeLocal, out dateTime);
+                    DateTimeStyles.AllowLeadingWhite | DateTimeStyles.AllowTrailingWhite | DateTimeStyles.AllowInnerWhite | DateTimeStyles.AssumeLocal, out dateTime);
             }// for
 
             return dateTime;
