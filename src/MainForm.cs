@@ -463,7 +463,7 @@ namespace EasyRename
 		private void inspectDriveListAdd(bool refresh)
 		{
 			// Suche nach Wechseldatenträger
-			int closedFolderIconIndex;
+			int iconIndex;
 
 			// Liste unter Computer refreshen
 			DriveInfo[] drives = DriveInfo.GetDrives();
@@ -472,23 +472,23 @@ namespace EasyRename
 				switch (drives[i].DriveType)
 				{
 					case DriveType.Fixed:
-						closedFolderIconIndex = treeImageList.Images.IndexOfKey("Drive");
+						iconIndex = treeImageList.Images.IndexOfKey("Drive");
 						break;
 					case DriveType.CDRom:
-						closedFolderIconIndex = treeImageList.Images.IndexOfKey("CdRom");
+						iconIndex = treeImageList.Images.IndexOfKey("CdRom");
 						break;
 					case DriveType.Network:
-						closedFolderIconIndex = treeImageList.Images.IndexOfKey("NetDrive");
+						iconIndex = treeImageList.Images.IndexOfKey("NetDrive");
 						break;
 					case DriveType.Removable:
-						closedFolderIconIndex = treeImageList.Images.IndexOfKey("Removable");
+						iconIndex = treeImageList.Images.IndexOfKey("Removable");
 						break;
 					default:
-						closedFolderIconIndex = treeImageList.Images.IndexOfKey("ClosedFolder");
+						iconIndex = treeImageList.Images.IndexOfKey("ClosedFolder");
 						break;
 				}
 
-				TreeNode temp = new TreeNode(drives[i].Name, closedFolderIconIndex, closedFolderIconIndex);
+				TreeNode temp = new TreeNode(drives[i].Name, iconIndex, iconIndex);
 				temp.Name = drives[i].Name;
 				temp.Tag = drives[i];
 
@@ -1043,14 +1043,12 @@ namespace EasyRename
 			{
 				// Smaller images are centered in the 96 px box. Example: a 96x72 thumbnail moves
 				// down (96-72)/2 = 12 px.
-				int column = (imageSize - image.Height) / 2;
-				y += column;
+				y += (imageSize - image.Height) / 2;
 			}
 
 			if (image.Width < imageSize)
 			{
-				int row = (imageSize - image.Width) / 2;
-				x += row;
+				x += (imageSize - image.Width) / 2;
 			}
 
             Pen pen;
@@ -1063,12 +1061,12 @@ namespace EasyRename
 				if ((e.State & ListViewItemStates.Focused) != 0)
 				{
 					foreColor = Color.White;
-					pen = new Pen(Color.DarkBlue, (float)2.0);
+					pen = new Pen(Color.DarkBlue, 2);
                 }
 				else
 				{
 					foreColor = Color.Black;
-					pen = new Pen(Color.Blue, (float)2.0);
+					pen = new Pen(Color.Blue, 2);
                 }
 				// The 98 px square encloses the 96 px image, which sits 1 px inside it.
 				e.Graphics.DrawRectangle(pen, left, icon.Y, imageSize + 2, imageSize + 2);
@@ -1520,14 +1518,13 @@ namespace EasyRename
 					EncoderParameter myEncoderParameter;
 					if (right)
 					{
-						// 13 is the GDI+ value EncoderValue.TransformRotate90, a clockwise quarter
-						// turn applied while the JPEG is saved.
-						myEncoderParameter = new EncoderParameter(myEncoder, 13L);
+						// A clockwise quarter turn, applied while the JPEG is saved.
+						myEncoderParameter = new EncoderParameter(myEncoder, (long)EncoderValue.TransformRotate90);
 					} 
 					else 
 					{
-						// 15 is EncoderValue.TransformRotate270, a quarter turn counter-clockwise.
-						myEncoderParameter = new EncoderParameter(myEncoder, 15L);
+						// A quarter turn counter-clockwise.
+						myEncoderParameter = new EncoderParameter(myEncoder, (long)EncoderValue.TransformRotate270);
 					}
 					
 					myEncoderParameters.Param[0] = myEncoderParameter;
@@ -1967,16 +1964,16 @@ namespace EasyRename
 				if (this.ClientSize.Height > 0 && this.ClientSize.Width > 0)
                 {
 					// Bottom Margin
-					int offset3 = this.menuBar.Height + this.toolBar.Height + this.statusBar.Height;
+					int barsHeight = this.menuBar.Height + this.toolBar.Height + this.statusBar.Height;
 
 					// Positionen für den Splitter
 					Point p = new Point(4, menuBar.Height + toolBar.Height + 4 + 2);
 
                     // The split container is laid out by hand below the menu and toolbar. Example:
-                    // client 601x366 with bars 24+25+24 gives offset3 = 73. The splitter then sits
+                    // client 601x366 with bars 24+25+24 gives barsHeight = 73. The splitter then sits
                     // at (4, 55), 593 wide and 366-73-12 = 281 high.
                     splitScreen.Location = p;
-                    splitScreen.Height = this.ClientSize.Height - offset3 - 12;
+                    splitScreen.Height = this.ClientSize.Height - barsHeight - 12;
                     splitScreen.Width = this.ClientSize.Width - 8;
 
                     listView.Height = splitScreen.Height - 2;
