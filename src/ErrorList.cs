@@ -83,19 +83,18 @@ namespace EasyRename
             // Taken after InitializeComponent, so these hold the values loaded from settings when
             // the window opened.
             this.oldClientSize = this.ClientSize;
-            this.oldLocation = new Point(this.Location.X, this.Location.Y);
+            this.oldLocation = this.Location;
             this.txtErrorList.Text = errors;
         }
 
         private void ErrorList_OnFormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
             Screen screen = Screen.FromControl(this);
-            Rectangle workingArea = screen.Bounds;
             
             // Falls back to the size and position from when the window opened if the window comes
             // within 50 pixels of the screen bounds in either direction. Example: on a
             // 1920-pixel-wide screen, a 1880-wide window resets, since 1930 > 1920.
-            if (workingArea.Width < (this.Width + 50) || screen.Bounds.Height < (this.Height + 50))
+            if (screen.Bounds.Width < (this.Width + 50) || screen.Bounds.Height < (this.Height + 50))
             {
                 this.ClientSize = this.oldClientSize;
                 EasyRename.Properties.Settings.Default.ErrorClientSize = this.oldClientSize;

@@ -43,10 +43,10 @@ namespace EasyRename
 
             Point location = listPreview.Location;
 
-            // Both values are horizontal positions that right-align the buttons with 8 px gaps.
-            // With a list 488 wide and buttons 75 wide, Ok goes to 405 and Cancel to 322.
-            int btnCancelTop = location.X + listPreview.Width - btnCancel.Width - btnOk.Width - 16;
-            int btnOkTop = location.X + listPreview.Width - btnOk.Width - 8;
+            // The buttons are right-aligned with the list, with 8 px gaps. With a list 488 wide and
+            // buttons 75 wide, Ok goes to 405 and Cancel to 322.
+            int btnCancelLeft = location.X + listPreview.Width - btnCancel.Width - btnOk.Width - 16;
+            int btnOkLeft = location.X + listPreview.Width - btnOk.Width - 8;
 
             // The ratio stays 0 until the first drag resize, so the column widths read from the
             // settings are kept until then. A maximize reuses the ratio from the last drag.
@@ -58,15 +58,15 @@ namespace EasyRename
                 listPreview.Columns[1].Width = (int)(listPreview.Width * (1f - oldNameWidth));
             }
 
-            btnCancel.Location = new Point(btnCancelTop, listPreview.Height + 8);
-            btnOk.Location = new Point(btnOkTop, listPreview.Height + 8);
+            btnCancel.Location = new Point(btnCancelLeft, listPreview.Height + 8);
+            btnOk.Location = new Point(btnOkLeft, listPreview.Height + 8);
         }
 
         private void ColumnWidthRelation()
         {
             // Captured when a drag begins, so both name columns keep their share as the list width
             // changes.
-            oldNameWidth = (float)listPreview.Columns[0].Width / (float)listPreview.Width;
+            oldNameWidth = (float)listPreview.Columns[0].Width / listPreview.Width;
         }
 
         private void Preview_OnSizeChanged(object sender, EventArgs e)
@@ -82,18 +82,17 @@ namespace EasyRename
         private void Preview_OnFormClosed(object sender, FormClosedEventArgs e)
         {
             // A closed preview no longer listens; the next run has its own.
-            notifier.noPattern -= renamer_noPattern;
+            notifier.noPattern -= notifier_noPattern;
             notifier.warning -= notifier_warning;
             notifier.dublicate -= notifier_dublicate;
             notifier.progress -= notifier_progress;
 
             Screen screen = Screen.FromControl(this);
-            Rectangle screenSize = screen.Bounds;
 
             // Location and ClientSize are bound to the settings and update them on every change. A
             // window within 50 px of the screen size is therefore not stored; the values from
             // opening are written back instead.
-            if (screenSize.Width < this.Width + 50 || screen.Bounds.Height < this.Height + 50)
+            if (screen.Bounds.Width < this.Width + 50 || screen.Bounds.Height < this.Height + 50)
             {
                 this.ClientSize = oldClientSize;
                 // Ohne Reset, werden immer die zuletzt verwendeten Standardwerte verwendet
@@ -211,7 +210,7 @@ namespace EasyRename
             this.renamer = renamer;
             this.notifier = Notifier.Instance;
 
-            notifier.noPattern += new EventHandler(renamer_noPattern);
+            notifier.noPattern += new EventHandler(notifier_noPattern);
             notifier.warning += new EventHandler<WarningEventArgs>(notifier_warning);
             notifier.dublicate += new EventHandler<DublicateEventArgs>(notifier_dublicate);
             notifier.progress += new EventHandler<ProgressEventArgs>(notifier_progress);
@@ -221,7 +220,7 @@ namespace EasyRename
             ResizeScreen();
 
             oldClientSize = this.ClientSize;
-            oldLocation = new Point(this.Location.X, this.Location.Y);
+            oldLocation = this.Location;
 
             this.renamer.NewFileNames();
 
@@ -231,10 +230,8 @@ namespace EasyRename
             foreach (KeyValuePair<String, String> item in renamer.Names)
             {
                 ListViewItem lvi = new ListViewItem(Tools.FileName(item.Key));
-                string itemText;
-                itemText = lvi.Text;
-                lvi.SubItems[0].Tag = itemText;
-                lvi.Tag = itemText;
+                lvi.SubItems[0].Tag = lvi.Text;
+                lvi.Tag = lvi.Text;
                 lvi.Name = item.Key;
                 lvi.UseItemStyleForSubItems = true;
 
@@ -298,7 +295,7 @@ namespace EasyRename
             this.statusMessage.Text = Tools.Message(e.Message);
         }
 
-        private void renamer_noPattern(object sender, EventArgs e)
+        private void notifier_noPattern(object sender, EventArgs e)
         {
             this.statusMessage.Text = "Keine Rename Funktion definiert";
         }
